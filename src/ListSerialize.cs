@@ -24,8 +24,7 @@ public class ListSerialize : MonoBehaviour {
 		System.Runtime.Serialization.Formatters.Binary.BinaryFormatter bf=new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
 		MemoryStream ms=new MemoryStream();
 		bf.Serialize(ms, obj);
-		// GetBuffer returns the whole internal buffer, which may be longer than the written data.
-		return Convert.ToBase64String(ms.GetBuffer());
+		return Convert.ToBase64String(ms.ToArray());
 	}
 
 	public static T Deserialize<T>(string str){
