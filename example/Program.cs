@@ -28,7 +28,12 @@ while ((line = Console.ReadLine ()) != null) {
 		Console.WriteLine ("no handler " + words[0] + " in " + scene.name);
 		continue;
 	}
-	handler.Invoke (script, handler.GetParameters ().Length == 1 ? new object[] { int.Parse (words[1]) } : null);
+	int number = 0;
+	if (handler.GetParameters ().Length == 1 && (words.Length < 2 || !int.TryParse (words[1], out number))) {
+		Console.WriteLine ("no number for " + words[0]);
+		continue;
+	}
+	handler.Invoke (script, handler.GetParameters ().Length == 1 ? new object[] { number } : null);
 	EngineLoop.Run ();
 	showScreen ();
 }
