@@ -23,7 +23,7 @@ while ((line = Console.ReadLine ()) != null) {
 	GameObject holder = Array.Find (scene.GetRootGameObjects (), obj => obj.name == scene.name);
 	MonoBehaviour script = null;
 	holder?.TryGetComponent (out script);
-	MethodInfo handler = script?.GetType ().GetMethod (words[0], BindingFlags.Instance | BindingFlags.Public);
+	MethodInfo handler = script?.GetType ().GetMethod (words[0], BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly);
 	if (handler == null) {
 		Console.WriteLine ("no handler " + words[0] + " in " + scene.name);
 		continue;
