@@ -166,7 +166,7 @@ public class HomeSceneScript : MonoBehaviour {
 			if (downList.Count >= 1) {
 				// Completion is the share of all defeat entries seen, truncated rather than
 				// rounded: 7 of 30 gives 0.2333, so 23%.
-				float per = (float)downList.Count / (float)GameMasterData.maxDownListNum;
+				float per = (float)downList.Count / GameMasterData.maxDownListNum;
 				int perNum = (int)(per * 100.0f);
 				compText.text = "コンプリート率:" + perNum + "%";
 			} else {
@@ -749,21 +749,20 @@ public class HomeSceneScript : MonoBehaviour {
 		// Each hero owns downCellNum (3) consecutive defeat ids: hero 4 has ids 10, 11 and 12.
 		// This must match the numbering used when defeats are added to downList.
 		int downNo1 = (detailNo - 1) * downCellNum + 1;
-		int downNo2 = downNo1;
-		int downNo3 = downNo1 + 1;
-		int downNo4 = downNo1 + 2;
-		if (downList.Contains(downNo2)) {
-			detailHeroDownText1.text = GameMasterData.getCharaDownText(detailNo, downNo2);
+		int downNo2 = downNo1 + 1;
+		int downNo3 = downNo1 + 2;
+		if (downList.Contains(downNo1)) {
+			detailHeroDownText1.text = GameMasterData.getCharaDownText(detailNo, downNo1);
 		} else {
 			detailHeroDownText1.text = "?????";
 		}
-		if (downList.Contains(downNo3)) {
-			detailHeroDownText2.text = GameMasterData.getCharaDownText(detailNo, downNo3);
+		if (downList.Contains(downNo2)) {
+			detailHeroDownText2.text = GameMasterData.getCharaDownText(detailNo, downNo2);
 		} else {
 			detailHeroDownText2.text = "?????";
 		}
-		if (downList.Contains(downNo4)) {
-			detailHeroDownText3.text = GameMasterData.getCharaDownText(detailNo, downNo4);
+		if (downList.Contains(downNo3)) {
+			detailHeroDownText3.text = GameMasterData.getCharaDownText(detailNo, downNo3);
 		} else {
 			detailHeroDownText3.text = "?????";
 		}
