@@ -306,11 +306,8 @@ public class ItemShopSceneScript : MonoBehaviour {
 	//商品表示アップデート
 	private void updateItems() {
 
-		//表示基準
-		int showCount = (pageCount - 1) * pageCellNum + 1;
-
 		//表示処理
-		int item01 = showCount;
+		int item01 = (pageCount - 1) * pageCellNum + 1;
 		// Each slot shows the next consecutive item number after the first slot of the page.
 		int item02 = item01 + 1;
 		int item03 = item01 + 2;
